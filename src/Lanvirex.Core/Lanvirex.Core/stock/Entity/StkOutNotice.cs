@@ -1,5 +1,4 @@
 using Admin.NET.Core;
-using Admin.NET.Core.Service;
 using Lanvirex.Core.Enum;
 using SqlSugar;
 using System;
