@@ -54,12 +54,13 @@ public static class Program
             var entity = seedData.GetGenericArguments()[0];
             var table = TableName(entity);
             var columns = Columns(entity).ToList();
+            using var insert = connection.CreateCommand();
+            insert.CommandText = $"INSERT OR REPLACE INTO \"{table}\" ({string.Join(", ", columns.Select(p => $"\"{p.Name}\""))}) "
+                + $"VALUES ({string.Join(", ", columns.Select((_, i) => $"@p{i}"))})";
             var rows = 0;
             foreach (var row in (IEnumerable)seedData.GetMethod("HasData").Invoke(Activator.CreateInstance(seedType), null))
             {
-                using var insert = connection.CreateCommand();
-                insert.CommandText = $"INSERT OR REPLACE INTO \"{table}\" ({string.Join(", ", columns.Select(p => $"\"{p.Name}\""))}) "
-                    + $"VALUES ({string.Join(", ", columns.Select((_, i) => $"@p{i}"))})";
+                insert.Parameters.Clear();
                 for (var i = 0; i < columns.Count; i++)
                 {
                     var value = columns[i].GetValue(row);
