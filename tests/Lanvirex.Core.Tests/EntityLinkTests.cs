@@ -25,9 +25,13 @@ public class EntityLinkTests
         foreach (var (type, property) in Properties())
         {
             var navigate = property.GetCustomAttribute<Navigate>();
-            if (navigate == null)
-                continue;
             var at = $"{type.Name}.{property.Name}";
+            if (navigate == null)
+            {
+                if (Target(property).GetCustomAttribute<SugarTable>() != null && property.GetCustomAttribute<SugarColumn>()?.IsIgnore != true)
+                    breaks.Add($"{at}: entity reference with no Navigate");
+                continue;
+            }
             switch (navigate.NavigateType)
             {
                 case NavigateType.OneToOne when !Has(type, navigate.Name):

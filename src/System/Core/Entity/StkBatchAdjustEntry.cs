@@ -30,6 +30,7 @@ public class StkBatchAdjustEntry : EsEntryEntityBase
     /// <summary>
     /// 原批号档案
     /// </summary>
+    [Navigate(NavigateType.Dynamic, "[{m:\"SrcBatchNo\",c:\"BatchNo\"},{m:\"MaterialId\",c:\"MaterialId\"}]")]
     [CustomSerializeFields(false, "Id", "BatchNo")]
     public BdBatchFile SrcBatchFile { get; set; }
 
