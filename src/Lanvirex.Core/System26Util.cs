@@ -31,7 +31,7 @@ namespace Lanvirex.Core
                 char c = char.ToUpper(s[i]);
                 if (c < 'A' || c > 'Z')
                     return 0;
-                result += ((int)c - 64) * j;
+                result += (c - 64) * j;
                 --i;
                 j *= 26;
             }
